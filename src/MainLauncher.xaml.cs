@@ -28,7 +28,7 @@ namespace QuateRo.ProductLauncher.BG2EE
                     // jumps straight to the final signed-in state instead of playing the
                     // transition.
                     sb.Begin(this, true);
-                    sb.SkipToFill();
+                    sb.SkipToFill(this);
                 }
             }
         }
